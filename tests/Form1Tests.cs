@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,5 +51,12 @@ public class Form1Tests
 		var form = Open("", "");
 		Field<Button>(form, "CloseBtn").PerformClick();
 		Assert.True(form.IsDisposed);
+	}
+
+	[Fact]
+	public void HelpPageStandsBesideTheProgram()
+	{
+		var dir = Path.GetDirectoryName(new System.Uri(typeof(Form1).Assembly.CodeBase).LocalPath);
+		Assert.True(File.Exists(Path.Combine(dir, "Mandala/plan_mandala.html")));
 	}
 }
