@@ -127,7 +127,10 @@ namespace WindowsApplication1
 			// Außenradius in Millimeter
 			//
 			if(s == 0 || b == 0)
+			{
+				ErgRTxt.Text = ErgATxt.Text = ErgCTxt.Text = ErgDTxt.Text = "";
 				return;
+			}
 
 			// Circumference to radius, minus the width. For example, s = 314.16 and b = 10 give r
 			// ≈ 40. A width larger than s/2π makes r negative, and that is displayed as is.
@@ -158,8 +161,8 @@ namespace WindowsApplication1
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
 			
-			// On startup the fields are usually empty, so this returns early without setting any
-			// results.
+			// On startup the fields are usually empty, so this returns early and leaves the results
+			// empty.
 			CalcResults();
 		
 		}

@@ -35,11 +35,12 @@ public class Form1Tests
 	}
 
 	[Theory]
-	[InlineData("", "10")]
-	[InlineData("314.16", "zehn")]
-	public void AnEmptyOrUnparsableFieldShowsNoResult(string u, string b)
+	[InlineData("InputUEdt", "")]
+	[InlineData("InputBEdt", "zehn")]
+	public void AnEmptyOrUnparsableFieldShowsNoResult(string field, string text)
 	{
-		var form = Open(u, b);
+		var form = Open("314.16", "10");
+		Field<TextBox>(form, field).Text = text;
 		foreach (var name in new[] { "ErgRTxt", "ErgATxt", "ErgCTxt", "ErgDTxt" })
 			Assert.Equal("", Field<Label>(form, name).Text);
 		form.Close();
