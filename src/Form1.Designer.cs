@@ -34,7 +34,7 @@ namespace WindowsApplication1
 			ClientSize = new Size(392, 315);
 			Text = "Mandala-Plan";
 			Load += Form1_Load;
-			InputUEdt.TextChanged += textBox1_TextChanged;
+			InputUEdt.TextChanged += InputUEdt_TextChanged;
 			InputBEdt.TextChanged += InputBEdt_TextChanged;
 			CloseBtn.Click += CloseBtn_Click;
 			button2.Click += button2_Click;

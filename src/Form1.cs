@@ -91,7 +91,7 @@ namespace WindowsApplication1
 			Close();			
 		}
 
-		private void textBox1_TextChanged(object sender, System.EventArgs e)
+		private void InputUEdt_TextChanged(object sender, System.EventArgs e)
 		{
 			CalcResults();
 		}
